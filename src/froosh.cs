@@ -230,10 +230,11 @@ namespace lavazem_behdashti
 
         private void buttonX4_Click(object sender, EventArgs e)
         {
-            // This form is hidden before the modal products window opens. Nothing in this method
-            // shows it again after that window closes.
+            // This form is hidden while the modal products window is open, and shown again when
+            // that window closes.
             base.Hide();
             new mahsolat().ShowDialog();
+            base.Show();
         }
 
         private void buttonX5_Click(object sender, EventArgs e)
