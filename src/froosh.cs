@@ -126,7 +126,7 @@ namespace lavazem_behdashti
         {
             try
             {
-                int index = Convert.ToInt32(this.dataGridViewX1.SelectedCells[5].Value);
+                int index = Convert.ToInt32(this.dataGridViewX1[5, this.dataGridViewX1.CurrentRow.Index].Value.ToString());
                 this.cmd.Parameters.Clear();
                 this.cmd.Connection = this.con;
                 // Every row with this invoice code is deleted, not only one sale line.
@@ -166,7 +166,10 @@ namespace lavazem_behdashti
                 this.cmd.Parameters.AddWithValue("@m", this.textBoxX5.Text);
                 this.cmd.Parameters.AddWithValue("@s", this.textBoxX1.Text);
                 this.con.Open();
-                this.cmd.ExecuteNonQuery();
+                if (this.cmd.ExecuteNonQuery() == 0)
+                {
+                    throw new InvalidOperationException();
+                }
                 this.con.Close();
                 MessageBox.Show("اطلاعات ویرایش شد");
                 this.display();
@@ -181,8 +184,9 @@ namespace lavazem_behdashti
 
         /// <summary>
         /// The total is recomputed only when the quantity changes, not when the price changes. It
-        /// is recomputed only when both fields are non-empty. Non-numeric text raises the
-        /// calculation message. For example, price 2500 and quantity 4 gives 10000.
+        /// is recomputed only when both fields are non-empty. Non-numeric text, or a total too large
+        /// for an int, raises the calculation message. For example, price 2500 and quantity 4 gives
+        /// 10000.
         /// </summary>
         private void textBoxX9_TextChanged(object sender, EventArgs e)
         {
@@ -192,7 +196,7 @@ namespace lavazem_behdashti
                 {
                     int price = Convert.ToInt32(this.textBoxX8.Text);
                     int count = Convert.ToInt32(this.textBoxX9.Text);
-                    int total = price * count;
+                    int total = checked(price * count);
                     this.textBoxX10.Text = total.ToString();
                 }
             }
@@ -255,6 +259,10 @@ namespace lavazem_behdashti
         /// </summary>
         private void dataGridViewX1_MouseUp_1(object sender, MouseEventArgs e)
         {
+            if ((this.dataGridViewX1.CurrentRow == null) || this.dataGridViewX1.CurrentRow.IsNewRow)
+            {
+                return;
+            }
             this.textBoxX6.Text = this.dataGridViewX1[0, this.dataGridViewX1.CurrentRow.Index].Value.ToString();
             this.textBoxX7.Text = this.dataGridViewX1[1, this.dataGridViewX1.CurrentRow.Index].Value.ToString();
             this.textBoxX8.Text = this.dataGridViewX1[2, this.dataGridViewX1.CurrentRow.Index].Value.ToString();

@@ -91,6 +91,9 @@ namespace lavazem_behdashti.Tests
             ClickCell(this.Grid, 1, 1);
             string[] fields = { "textBoxX6", "textBoxX7", "textBoxX8", "textBoxX9", "textBoxX10", "textBoxX1", "textBoxX2", "date1", "textBoxX4", "textBoxX5" };
             Assert.Equal("2|shampoo|41000|2|82000|102|x|1405/09/23|reza|0935", string.Join("|", fields.Select(name => this.Find<Control>(name).Text)));
+            this.Find<TextBoxX>("textBoxX3").Text = "zz";
+            ClickCell(this.Grid, 0, -1);
+            Assert.Equal("102", this.Find<TextBoxX>("textBoxX1").Text);
         }
 
         [Fact]
@@ -103,19 +106,22 @@ namespace lavazem_behdashti.Tests
             Assert.Equal("اطلاعات ویرایش شد", this.Message(this.Find<ButtonX>("buttonX3").PerformClick));
             Assert.Equal("1|sabun gol|2500|4|10000|101||1405/09/22|ali|0912", Table()[0]);
             Assert.Equal(Table(), Rows(this.Grid));
+            this.Find<TextBoxX>("textBoxX1").Text = "999";
+            Assert.Equal("سطری انتخاب نشده است", this.Message(this.Find<ButtonX>("buttonX3").PerformClick));
+            Assert.Equal("1|sabun gol|2500|4|10000|101||1405/09/22|ali|0912", Table()[0]);
         }
 
         [Fact]
-        public void DeleteNeedsAWholeRowSelected()
+        public void DeleteRemovesTheInvoiceOfTheSelectedRow()
         {
             Sql(Sabun + ";" + Shampoo);
             this.Start();
             ClickCell(this.Grid, 2, 1);
-            Assert.Equal("سطری انتخاب نشده است", this.Message(this.Find<ButtonX>("buttonX2").PerformClick));
-            Assert.Equal(2, Table().Count);
-            ClickCell(this.Grid, -1, 1);
             Assert.Equal("اطلاعات حذف شد", this.Message(this.Find<ButtonX>("buttonX2").PerformClick));
             Assert.Equal(new[] { "1|sabun|2500|4|10000|101||1405/09/22|ali|0912" }, Table());
+            this.Find<TextBoxX>("textBoxX3").Text = "zz";
+            Assert.Equal("سطری انتخاب نشده است", this.Message(this.Find<ButtonX>("buttonX2").PerformClick));
+            Assert.Single(Table());
         }
 
         [Fact]
