@@ -126,12 +126,12 @@ namespace lavazem_behdashti
         {
             try
             {
-                int index = Convert.ToInt32(this.dataGridViewX1[5, this.dataGridViewX1.CurrentRow.Index].Value.ToString());
+                int invoiceCode = Convert.ToInt32(this.dataGridViewX1[5, this.dataGridViewX1.CurrentRow.Index].Value.ToString());
                 this.cmd.Parameters.Clear();
                 this.cmd.Connection = this.con;
                 // Every row with this invoice code is deleted, not only one sale line.
                 this.cmd.CommandText = "delete from factor_froosh where id_factor=@s";
-                this.cmd.Parameters.AddWithValue("@s", index);
+                this.cmd.Parameters.AddWithValue("@s", invoiceCode);
                 this.con.Open();
                 this.cmd.ExecuteNonQuery();
                 this.con.Close();
